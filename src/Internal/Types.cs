@@ -3,6 +3,12 @@ using UnityEngine;
 
 namespace WECCL.Internal {
     public partial class AppearanceProxy {
+        private readonly GameEntity target;
+
+        public AppearanceProxy(GameEntity target) {
+            this.target = target;
+        }
+
         public ModelBridge Mode {
             get => ModelBridge.AWdjpQfLeb(target.IPNEONBOPCM);
             set => target.IPNEONBOPCM = ModelBridge.ModelOf(value);

@@ -5,6 +5,11 @@ namespace WECCL.Internal
 
         private readonly CryptoProvider provider;
 
+        public CryptoContext(CryptoProvider provider)
+        {
+            this.provider = provider;
+        }
+
         public static CryptoProvider ReadProvider(CryptoContext context) => context.provider;
 
         public CryptoProvider GetProvider() => provider;

@@ -2,6 +2,13 @@ namespace WECCL.Internal
 {
     public partial class DataFacade
     {
+        private readonly GameEntity target;
+
+        public DataFacade(GameEntity target)
+        {
+            this.target = target;
+        }
+
         public float FloatValue01 { get => target.FKLOPIHDGBF; set => target.FKLOPIHDGBF = value; }
 
         public float FloatValue02 { get => target.JBIHGIPENEF; set => target.JBIHGIPENEF = value; }

@@ -4,6 +4,11 @@ namespace WECCL.Internal
     {
         private readonly KeyVault vault;
 
+        public KeyProvider(KeyVault vault)
+        {
+            this.vault = vault;
+        }
+
         public static KeyVault ReadVault(KeyProvider provider)
         {
             return provider.vault;

@@ -1,0 +1,11 @@
+namespace WECCL.Internal
+{
+    public struct ModelBridge
+    {
+        private int code;
+
+        public static ModelBridge AWdjpQfLeb(int raw) => new ModelBridge { code = raw };
+
+        public static int ModelOf(ModelBridge value) => value.code;
+    }
+}
