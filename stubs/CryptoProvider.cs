@@ -6,7 +6,14 @@ public class CryptoProvider
 {
     public static bool PFEPPPMIDPB;
 
-    private static readonly byte[] key = RandomNumberGenerator.GetBytes(16);
+    private static readonly byte[] key = MakeKey();
+
+    private static byte[] MakeKey()
+    {
+        var bytes = new byte[16];
+        RandomNumberGenerator.Create().GetBytes(bytes);
+        return bytes;
+    }
 
     public static byte[] JFFFNIKJKCA()
     {
