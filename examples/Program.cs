@@ -13,10 +13,10 @@ data.FloatValue01 = 0.75f;
 Console.WriteLine($"FloatValue03 = {data.FloatValue03}, IntValue02 = {data.IntValue02}");
 Console.WriteLine($"Density = {appearance.Density}, Visibility = {appearance.Visibility}");
 
-data.CodeValue01 = ValueCode.GvLWTRqdZo(7);
-appearance.Mode = ModelBridge.AWdjpQfLeb(3);
-appearance.Shape = ShapeCodec.dAcRiKPlGz(9);
-Console.WriteLine($"CodeValue02 = {ValueCode.tkRnuwKERl(data.CodeValue02)}, Variant = {ModelBridge.ModelOf(appearance.Variant)}, Form = {ShapeCodec.abBhlxvSQF(appearance.Form)}");
+data.CodeValue01 = ValueCode.FromRaw(7);
+appearance.Mode = ModelBridge.FromRaw(3);
+appearance.Shape = ShapeCodec.FromRaw(9);
+Console.WriteLine($"CodeValue02 = {ValueCode.CodeOf(data.CodeValue02)}, Variant = {ModelBridge.ModelOf(appearance.Variant)}, Form = {ShapeCodec.ShapeOf(appearance.Form)}");
 
 Console.WriteLine($"CryptoContext key: {CryptoContext.GetKey().Length} bytes, IsEnabled = {CryptoContext.IsEnabled}");
 Console.WriteLine($"KeyProvider key: {KeyProvider.ExportKey().Length} bytes, IsReady = {KeyProvider.IsReady}");

@@ -34,7 +34,7 @@ namespace WECCL.Tests
         {
             var entity = new GameEntity();
             var facade = new DataFacade(entity);
-            var code = ValueCode.GvLWTRqdZo(7);
+            var code = ValueCode.FromRaw(7);
 
             facade.CodeValue01 = code;
 
@@ -72,8 +72,8 @@ namespace WECCL.Tests
         {
             var entity = new GameEntity();
             var proxy = new AppearanceProxy(entity);
-            var mode = ModelBridge.AWdjpQfLeb(3);
-            var shape = ShapeCodec.dAcRiKPlGz(9);
+            var mode = ModelBridge.FromRaw(3);
+            var shape = ShapeCodec.FromRaw(9);
 
             proxy.Mode = mode;
             proxy.Form = shape;

@@ -10,11 +10,11 @@ namespace WECCL.Internal {
         }
 
         public ModelBridge Mode {
-            get => ModelBridge.AWdjpQfLeb(target.IPNEONBOPCM);
+            get => ModelBridge.FromRaw(target.IPNEONBOPCM);
             set => target.IPNEONBOPCM = ModelBridge.ModelOf(value);
         }
         public ModelBridge Variant {
-            get => ModelBridge.AWdjpQfLeb(target.IPNEONBOPCM);
+            get => ModelBridge.FromRaw(target.IPNEONBOPCM);
             set => target.IPNEONBOPCM = ModelBridge.ModelOf(value);
         }
         public float Weight {
@@ -370,12 +370,12 @@ namespace WECCL.Internal {
             set => target.OHLENIHCHAP = value;
         }
         public ShapeCodec Shape {
-            get => ShapeCodec.dAcRiKPlGz(target.OEGJEBDBGJA);
-            set => target.OEGJEBDBGJA = ShapeCodec.abBhlxvSQF(value);
+            get => ShapeCodec.FromRaw(target.OEGJEBDBGJA);
+            set => target.OEGJEBDBGJA = ShapeCodec.ShapeOf(value);
         }
         public ShapeCodec Form {
-            get => ShapeCodec.dAcRiKPlGz(target.OEGJEBDBGJA);
-            set => target.OEGJEBDBGJA = ShapeCodec.abBhlxvSQF(value);
+            get => ShapeCodec.FromRaw(target.OEGJEBDBGJA);
+            set => target.OEGJEBDBGJA = ShapeCodec.ShapeOf(value);
         }
         public GameObject[] Sockets {
             get => target.PCNHIIPBNEK;

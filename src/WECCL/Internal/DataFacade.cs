@@ -31,14 +31,14 @@ namespace WECCL.Internal
 
         public ValueCode CodeValue01
         {
-            get => ValueCode.GvLWTRqdZo(target.NLOOBNDGIKO);
-            set => target.NLOOBNDGIKO = ValueCode.tkRnuwKERl(value);
+            get => ValueCode.FromRaw(target.NLOOBNDGIKO);
+            set => target.NLOOBNDGIKO = ValueCode.CodeOf(value);
         }
 
         public ValueCode CodeValue02
         {
-            get => ValueCode.GvLWTRqdZo(target.NLOOBNDGIKO);
-            set => target.NLOOBNDGIKO = ValueCode.tkRnuwKERl(value);
+            get => ValueCode.FromRaw(target.NLOOBNDGIKO);
+            set => target.NLOOBNDGIKO = ValueCode.CodeOf(value);
         }
 
         public float FloatValue10 { get => target.NHBNHGOGIJM; set => target.NHBNHGOGIJM = value; }

@@ -4,7 +4,7 @@ namespace WECCL.Internal
     {
         private int code;
 
-        public static ModelBridge AWdjpQfLeb(int raw) => new ModelBridge { code = raw };
+        public static ModelBridge FromRaw(int raw) => new ModelBridge { code = raw };
 
         public static int ModelOf(ModelBridge value) => value.code;
     }

@@ -4,8 +4,8 @@ namespace WECCL.Internal
     {
         private int code;
 
-        public static ShapeCodec dAcRiKPlGz(int raw) => new ShapeCodec { code = raw };
+        public static ShapeCodec FromRaw(int raw) => new ShapeCodec { code = raw };
 
-        public static int abBhlxvSQF(ShapeCodec value) => value.code;
+        public static int ShapeOf(ShapeCodec value) => value.code;
     }
 }

@@ -4,8 +4,8 @@ namespace WECCL.Internal
     {
         private int code;
 
-        public static ValueCode GvLWTRqdZo(int raw) => new ValueCode { code = raw };
+        public static ValueCode FromRaw(int raw) => new ValueCode { code = raw };
 
-        public static int tkRnuwKERl(ValueCode value) => value.code;
+        public static int CodeOf(ValueCode value) => value.code;
     }
 }
